@@ -1,0 +1,24 @@
+using System.ServiceModel;
+
+namespace SiparisKutuphanesi
+{
+    /// <summary>
+    /// SessionMode.Required rejects bindings without session support, which the initiating and
+    /// terminating flags below depend on.
+    /// </summary>
+    [ServiceContract(Name ="Siparis Servisi",
+                     Namespace ="http://www.siparisornek.example/SiparisServisi",
+                     SessionMode =SessionMode.Required)]
+    public interface ISiparisYonetimi
+    {
+        [OperationContract(IsInitiating = true)]
+        void SiparisEkle(int siparisNo);
+
+        /// <summary>
+        /// Cannot open a session; it ends it, so later calls need a new session started by
+        /// SiparisEkle.
+        /// </summary>
+        [OperationContract(IsInitiating = false, IsTerminating = true)]
+        void SiparisleriOnayla();
+    }
+}
