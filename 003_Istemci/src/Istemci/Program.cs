@@ -10,13 +10,13 @@ namespace Istemci
             Console.ReadLine();
 
             // "IstemciEndPoint" must match an endpoint name in the client configuration file.
-            SiparisServisiClient siparisServisciClient = new SiparisServisiClient("IstemciEndPoint");
+            SiparisServisiClient siparisServisiClient = new SiparisServisiClient("IstemciEndPoint");
             // Session bazlı çalışacağımız için aynı channel üzerinden çağrıları yaparız
-            siparisServisciClient.SiparisEkle(1);
-            siparisServisciClient.SiparisEkle(4); 
+            siparisServisiClient.SiparisEkle(1);
+            siparisServisiClient.SiparisEkle(4); 
             // IsTerminating=true on this operation closes the session, so any further call on this
             // client after this line fails; it must stay last.
-            siparisServisciClient.SiparisleriOnayla(); // Burası Session'ı sonlandırır.
+            siparisServisiClient.SiparisleriOnayla(); // Burası Session'ı sonlandırır.
 
             Console.WriteLine("İşlemler tamamlandı...Çıkmak için bir tuşa basınız");
             Console.ReadLine();
